@@ -36,7 +36,6 @@ public class timer : MonoBehaviour {
 		// Whole seconds only, e.g. 125.7 shows as "02:05".
 		int minutes = ((int)(time)/60);
 		int seconds = ((int)(time)%60);
-		int fraction = ((int)(time*100))%100;
 		if (time>0){
 			timetext.gameObject.SetActive(true);
 			timetext.text = string.Format("{0:00}:{1:00}", minutes, seconds);
