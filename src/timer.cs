@@ -18,14 +18,14 @@ public class timer : MonoBehaviour {
 	static public float time=-4;
 	public GameObject pause;
 	public GameObject loading;
-	GameObject levlod;
+	GameObject levelLoad;
 
 	void Start () {
-		levlod = GameObject.FindWithTag("load");
+		levelLoad = GameObject.FindWithTag("load");
 		timetext.gameObject.SetActive(false);
 		loading.SetActive(false);
 	
-		levlod.AddComponent<EndRaceForceStop>();
+		levelLoad.AddComponent<EndRaceForceStop>();
 		Ads_Manager.ADMOB_INT_REQUEST();
 	}
 
